@@ -376,14 +376,19 @@ namespace titkosírás
 		
 		private void megoldásbetű_DragDrop(object sender, DragEventArgs e)
 		{
-			// Ha a kódbetű eredetileg nagybetű volt, a behúzott betű is nagybetűre cserélődik
+			// A behúzott betű a kódbetű kis- és nagybetűit veszi fel: "sz" az "Sz"-re "Sz", az "SZ"-re "SZ" lesz
 			if (((méretező_label)sender).Tag.ToString() == ((méretező_label)sender).Tag.ToString().ToLower())
 			{
 				((méretező_label)sender).Text = e.Data.GetData(DataFormats.Text).ToString();
 			}
-			else
+			else if (((méretező_label)sender).Tag.ToString() == ((méretező_label)sender).Tag.ToString().ToUpper())
 			{
 				((méretező_label)sender).Text = e.Data.GetData(DataFormats.Text).ToString().ToUpper();
+			}
+			else
+			{
+				string betű = e.Data.GetData(DataFormats.Text).ToString();
+				((méretező_label)sender).Text = betű.Substring(0, 1).ToUpper() + betű.Substring(1);
 			}
 		}
 		
