@@ -42,6 +42,14 @@ namespace titkosírás.Tesztek
 			return Mező<ArrayList>(ablak, "kódbetűk").Cast<Control>().ToArray();
 		}
 
+		/// <summary>
+		/// A mondat darabjai, ahogy a jelek és a köztük álló feliratok mutatják.
+		/// </summary>
+		static string[] Betűk(Control[] jelek)
+		{
+			return jelek.Select(j => j is betűjel ? ((betűjel)j).betű : j.Text).ToArray();
+		}
+
 		static Label[] Dobozok(főablak ablak)
 		{
 			return Mező<ArrayList>(ablak, "megoldásbetűk").Cast<Label>().ToArray();
@@ -101,7 +109,7 @@ namespace titkosírás.Tesztek
 				Assert.Contains(mondat, sorok);
 				Control[] jelek = Jelek(ablak);
 				Label[] dobozok = Dobozok(ablak);
-				Assert.Equal(mondat, string.Concat(jelek.Select(j => j is betűjel ? ((betűjel)j).betű : j.Text)));
+				Assert.Equal(mondat, string.Concat(Betűk(jelek)));
 				for (int i = 0; i < jelek.Length; i++)
 				{
 					Assert.Same(ablak, jelek[i].Parent);
@@ -121,7 +129,7 @@ namespace titkosírás.Tesztek
 			{
 				Control[] jelek = Jelek(ablak);
 				Assert.Equal(new[] { "Sz", "é", "p", " ", "dzs", "u", "n", "g", "e", "l", ",", " ", "dz", "." },
-					jelek.Select(j => j is betűjel ? ((betűjel)j).betű : j.Text));
+					Betűk(jelek));
 				Assert.Equal(31, ((betűjel)jelek[0]).id);
 				Assert.Equal(7, ((betűjel)jelek[4]).id);
 				Assert.Equal(6, ((betűjel)jelek[12]).id);
