@@ -203,6 +203,7 @@ namespace titkosírás
 				string mondatepito = sr.ReadLine();
 				mondatok.Add(mondatepito);
 			} while (sr.EndOfStream != true);
+			sr.Close();
 		}
 
 		/// <summary>
@@ -364,11 +365,13 @@ namespace titkosírás
 			for (int i = 0; i < megoldásbetűk.Count; i++)
 			{
 				this.Controls.Remove((Label)megoldásbetűk[i]);
+				((Label)megoldásbetűk[i]).Dispose();
 			}
 			megoldásbetűk.Clear();
 			for (int k = 0; k < kódbetűk.Count; k++)
 			{
 				this.Controls.Remove((Control)kódbetűk[k]);
+				((Control)kódbetűk[k]).Dispose();
 			}
 			kódbetűk.Clear();
 			mondat_betűi.Clear();
@@ -583,6 +586,7 @@ namespace titkosírás
 			{
 				Form_üzenet j = new Form_üzenet("jó");
 				j.ShowDialog();
+				j.Dispose();
 				// After a correct answer, a new sentence is started only once the message dialog
 				// has closed.
 				beáll();
@@ -591,6 +595,7 @@ namespace titkosírás
 			{
 				Form_üzenet j = new Form_üzenet("nem jó");
 				j.ShowDialog();
+				j.Dispose();
 			}
 		}
 

@@ -62,31 +62,32 @@ namespace titkosírás.Tesztek
 		}
 
 		/// <summary>
-		/// Lefuttatja a műveletet, és a közben megnyíló T ablakot bezárja; azt adja vissza.
+		/// Lefuttatja a műveletet, és a közben megnyíló T ablakot bezárja; amit bezárás előtt kiolvasott belőle, azt adja vissza.
 		/// </summary>
-		static T Párbeszéd<T>(Action művelet) where T : Form
+		static R Párbeszéd<T, R>(Action művelet, Func<T, R> olvas) where T : Form
 		{
-			T talált = null;
+			R olvasott = default(R);
 			using (Timer időzítő = new Timer { Interval = 50 })
 			{
 				időzítő.Tick += (s, e) =>
 				{
-					talált = Application.OpenForms.OfType<T>().FirstOrDefault();
+					T talált = Application.OpenForms.OfType<T>().FirstOrDefault();
 					if (talált != null)
 					{
 						időzítő.Stop();
+						olvasott = olvas(talált);
 						talált.Close();
 					}
 				};
 				időzítő.Start();
 				művelet();
 			}
-			return talált;
+			return olvasott;
 		}
 
 		static string Üzenet(Action művelet)
 		{
-			return Párbeszéd<Form_üzenet>(művelet).Controls.OfType<Label>().Single().Text;
+			return Párbeszéd<Form_üzenet, string>(művelet, f => f.Controls.OfType<Label>().Single().Text);
 		}
 
 		[Fact]
@@ -239,8 +240,8 @@ namespace titkosírás.Tesztek
 		{
 			using (főablak ablak = Indít(null))
 			{
-				Form_súgó súgó = Párbeszéd<Form_súgó>(Mező<ToolStripMenuItem>(ablak, "súgóToolStripMenuItem1").PerformClick);
-				WebBrowser böngésző = súgó.Controls.OfType<WebBrowser>().Single();
+				WebBrowser böngésző = Párbeszéd<Form_súgó, WebBrowser>(Mező<ToolStripMenuItem>(ablak, "súgóToolStripMenuItem1").PerformClick,
+					f => f.Controls.OfType<WebBrowser>().Single());
 				Assert.Equal(DockStyle.Fill, böngésző.Dock);
 				// Mono böngészője nem őrzi meg a címet, ezért a fájlt a program mellett nézi meg.
 				Assert.StartsWith("MIME-Version: 1.0", File.ReadAllText(new programpath().path + "sugo.mht"));
