@@ -169,7 +169,7 @@ namespace titkosírás
 		// Tömbök
 		betűjel[] jel = new betűjel[44];							// Titkosírásjeleket tárolja
 		méretező_label[] label_betű = new méretező_label[44];		// Titkosírásjelek alatti label
-		int[] kolosabc = new int[44];								// Titkosírásjelek indexei rendezve hosszuk szerint
+		int[] hossz_szerinti_sorrend = new int[44];					// Titkosírásjelek indexei rendezve hosszuk szerint
 
 		// Listák
 		ArrayList mondat_betűi = new ArrayList();					// Minden betű amiből a mondat epül fel szintén
@@ -185,8 +185,8 @@ namespace titkosírás
 		
 		private void főablak_Load(object sender, EventArgs e)
 		{
-			// Must run first. It fills jel and kolosabc, which the sentence splitting and encoding
-			// in beáll read.
+			// Must run first. It fills jel and hossz_szerinti_sorrend, which the sentence splitting
+			// and encoding in beáll read.
 			alapbeállítások();
 			mondatfeltöltés();
 			beáll();
@@ -401,8 +401,8 @@ namespace titkosírás
 		}
 		
 		/// <summary>
-		/// Matches the longest multi-letter sign first. The first 9 entries of kolosabc are the one
-		/// three-letter sign and the eight two-letter signs, so "dzs" wins over "dz" and "d".
+		/// Matches the longest multi-letter sign first. The first 9 entries of hossz_szerinti_sorrend
+		/// are the one three-letter sign and the eight two-letter signs, so "dzs" wins over "dz" and "d".
 		/// Anything else is split off one character at a time. mondat must not be empty, because
 		/// the loop body runs once before the check.
 		/// </summary>
@@ -415,11 +415,11 @@ namespace titkosírás
 				bool van_találat = false;
 				for (int i = 0; i < 9; i++)
 				{
-					if (eddig_nem_osszehasonlított_karakterlanc.ToLower().StartsWith(jel[kolosabc[i]].betű.ToLower()))
+					if (eddig_nem_osszehasonlított_karakterlanc.ToLower().StartsWith(jel[hossz_szerinti_sorrend[i]].betű.ToLower()))
 					{
-						mondat_betűi.Add(eddig_nem_osszehasonlított_karakterlanc.Substring(0, jel[kolosabc[i]].betű.Length));
+						mondat_betűi.Add(eddig_nem_osszehasonlított_karakterlanc.Substring(0, jel[hossz_szerinti_sorrend[i]].betű.Length));
 						van_találat = true;
-						eddig_nem_osszehasonlított_karakterlanc = eddig_nem_osszehasonlított_karakterlanc.Substring(jel[kolosabc[i]].betű.Length);
+						eddig_nem_osszehasonlított_karakterlanc = eddig_nem_osszehasonlított_karakterlanc.Substring(jel[hossz_szerinti_sorrend[i]].betű.Length);
 						break;
 					}
 				}
@@ -559,7 +559,7 @@ namespace titkosírás
 				{
 					if (jel[i].betű.Length == j)
 					{
-						kolosabc[sorszámlálo] = i;
+						hossz_szerinti_sorrend[sorszámlálo] = i;
 						sorszámlálo++;
 					}
 				}
