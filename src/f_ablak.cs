@@ -238,8 +238,8 @@ namespace titkosírás
 				{
 					x.Top = label_feladatleírás.Bottom + 5;
 					x.Left = this.groupBox_titkosírásjelek.Left;
-					x.Height = jel[0].Height / 1;
-					x.Width = jel[0].Width / 1;
+					x.Height = jel[0].Height;
+					x.Width = jel[0].Width;
 				}
 				else
 				{
@@ -444,10 +444,10 @@ namespace titkosírás
 			// ClientSize. The height is set after, because it depends on the last label's Bottom.
 			groupBox_titkosírásjelek.Width = ClientSize.Width - 2 * groupBox_titkosírásjelek.Left;
 			betűfeltöltés();
-			groupBox_titkosírásjelek.Height = (int)(label_betű[jel.Length - 1].Bottom + 5);
-			groupBox_titkosírásjelek.Top = (int)(ClientSize.Height - 5 - groupBox_titkosírásjelek.Height);
-			button_ok.Left = (int)(ClientSize.Width / 2 - button_ok.Width / 2);
-			button_ok.Top = (int)(groupBox_titkosírásjelek.Top - 5 - button_ok.Height);
+			groupBox_titkosírásjelek.Height = label_betű[jel.Length - 1].Bottom + 5;
+			groupBox_titkosírásjelek.Top = ClientSize.Height - 5 - groupBox_titkosírásjelek.Height;
+			button_ok.Left = ClientSize.Width / 2 - button_ok.Width / 2;
+			button_ok.Top = groupBox_titkosírásjelek.Top - 5 - button_ok.Height;
 		}
 		
 		private void ablakbeállítás()
@@ -517,7 +517,7 @@ namespace titkosírás
 				jel[i] = new betűjel(betűk[i], i);
 				// 22 signs per row, so the 44 signs fill two rows. For example, a client width of
 				// 300 gives (300 - 10) / 22 = 13 pixels per sign.
-				jel[i].Width = (int)((groupBox_titkosírásjelek.ClientSize.Width - 10) / 22);
+				jel[i].Width = (groupBox_titkosírásjelek.ClientSize.Width - 10) / 22;
 				jel[i].Height = jel[i].Width;
 				label_betű[i] = new méretező_label();
 				label_betű[i].Text = jel[i].betű;
@@ -536,13 +536,13 @@ namespace titkosírás
 				{
 					// jel[i - 11] is on the previous row. Its Bottom plus one sign height leaves
 					// room for the letter labels under that row.
-					jel[i].Top = (int)(jel[i - 11].Bottom + jel[i].Height + 3);
-					jel[i].Left = (int)(jel[0].Left);
+					jel[i].Top = jel[i - 11].Bottom + jel[i].Height + 3;
+					jel[i].Left = jel[0].Left;
 				}
 				else
 				{
 					jel[i].Top = jel[i - 1].Top;
-					jel[i].Left = (int)(jel[i - 1].Right);
+					jel[i].Left = jel[i - 1].Right;
 				}
 				label_betű[i].Top = jel[i].Bottom;
 				label_betű[i].Left = jel[i].Left;
