@@ -200,8 +200,7 @@ namespace titkosírás
 			StreamReader sr = File.OpenText(url);
 			do
 			{
-				string mondatepito = sr.ReadLine();
-				mondatok.Add(mondatepito);
+				mondatok.Add(sr.ReadLine());
 			} while (sr.EndOfStream != true);
 			sr.Close();
 		}
