@@ -9,8 +9,6 @@ namespace titkosírás
 {
 	public class főablak : Form
 	{
-		#region Nem MI kód
-
 		private IContainer components;
 
 		private GroupBox groupBox_titkosírásjelek;
@@ -162,8 +160,6 @@ namespace titkosírás
             this.PerformLayout();
 
 		}
-		#endregion
-
 		#endregion
 
 		// Tömbök
